@@ -4,7 +4,6 @@ namespace Renroria
 	using System.Data.Linq.Mapping;
 	using System.Data;
 	using System.Linq.Expressions;
-	using RenroRiaExpress.BL;
 	
 	
 	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="RenroriaExpress")]
