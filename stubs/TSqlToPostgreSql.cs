@@ -12,8 +12,6 @@ namespace SqlServerStandIn
 
 		private static readonly Regex LeadingTop = new Regex(@"^SELECT TOP \((\d+|@\w+)\) ");
 
-		private static readonly Regex SelectedBool = new Regex(@"THEN 1(\s+)ELSE 0(\s+)END");
-
 		private static readonly Regex StatementStart = new Regex(@"(?<=\n)(?=(SELECT|INSERT|UPDATE|DELETE|CREATE|ALTER)\b)");
 
 		// CreateDatabase's batch begins with this SQL Server setting; PostgreSQL gets the boolean = integer
@@ -49,7 +47,6 @@ namespace SqlServerStandIn
 			{
 				sql = "SELECT " + sql.Substring(top.Length) + "\nLIMIT " + top.Groups[1].Value;
 			}
-			sql = SelectedBool.Replace(sql, "THEN true$1ELSE false$2END");
 			return StatementStart.Replace(sql, ";");
 		}
 	}
