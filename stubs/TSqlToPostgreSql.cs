@@ -10,7 +10,7 @@ namespace SqlServerStandIn
 
 		private static readonly Regex ScopeIdentity = new Regex(@"CONVERT\((Int|BigInt),SCOPE_IDENTITY\(\)\)");
 
-		private static readonly Regex LeadingTop = new Regex(@"^SELECT TOP \((\d+|@\w+)\) ");
+		private static readonly Regex LeadingTop = new Regex(@"^SELECT TOP \((\d+)\) ");
 
 		private static readonly Regex StatementStart = new Regex(@"(?<=\n)(?=(SELECT|INSERT|UPDATE|DELETE|CREATE|ALTER)\b)");
 
