@@ -3,9 +3,9 @@
 # PostgreSQL server that stands in for SQL Server, with a login role and a database of its name.
 # It may be run twice.
 set -e
-if ! command -v mono >/dev/null || ! command -v pg_ctlcluster >/dev/null; then
+if ! command -v mono >/dev/null || [ ! -x /usr/lib/postgresql/15/bin/postgres ]; then
   apt-get update
-  apt-get install -y mono-devel postgresql
+  apt-get install -y mono-devel postgresql-15
 fi
 if ! pg_lsclusters -h | grep -q '^15 *main'; then
   pg_createcluster 15 main
