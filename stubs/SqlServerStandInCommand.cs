@@ -93,6 +93,12 @@ namespace SqlServerStandIn
 			this.inner.Connection = this.connection.Inner;
 			this.inner.Transaction = this.transaction == null ? null : this.transaction.Inner;
 			this.inner.CommandText = TSqlToPostgreSql.Translate(this.CommandText);
+			// LINQ to SQL sets a string parameter's Size to 4000 unless the Size it reads is larger, which SqlClient's is
+			// for a longer value and Npgsql's never is; Npgsql would cut such a value to 4000 characters.
+			foreach (NpgsqlParameter parameter in this.inner.Parameters)
+			{
+				parameter.Size = 0;
+			}
 			return this.inner;
 		}
 

@@ -155,7 +155,8 @@ namespace Renroria.Tests
 			string number = name.Substring(0, 3);
 			int plu = new Random().Next(1000000, int.MaxValue);
 			var scale = new WeightNames { WeightNum = number, Name = name, WeightIP = "127.0.0.1", SamoObsluzivanie = true, Name1Font = 2 };
-			var button = new WeightGoodsPlu { PLU = plu, GroupNum = 3, ButtonName = "Apples", Active = true };
+			string picture = Convert.ToBase64String(new byte[6000]);
+			var button = new WeightGoodsPlu { PLU = plu, GroupNum = 3, ButtonName = "Apples", ButtonPic = picture, Active = true };
 			var group = new WeightGroups();
 			var depart = new WeightDepart();
 			using (var db = this.database.Open())
@@ -177,6 +178,7 @@ namespace Renroria.Tests
 				Assert.Equal(button.ID, readButton.ID);
 				Assert.Equal("Apples", readButton.ButtonName);
 				Assert.Equal(3, readButton.GroupNum);
+				Assert.Equal(picture, readButton.ButtonPic);
 				Assert.NotNull(db.WeightGroups.SingleOrDefault(w => w.ID == group.ID));
 				Assert.NotNull(db.WeightDeparts.SingleOrDefault(w => w.ID == depart.ID));
 			}
